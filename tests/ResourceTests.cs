@@ -16,8 +16,8 @@ namespace imVelnoVan.Tests {
 				if (ids.Count == 0)
 					continue;
 				Assert.All(ids, id => Assert.Equal(0x7f, id >> 24));
-				Assert.Single(ids.Select(id => (id >> 16) & 0xff).Distinct());
-				Assert.True(typeBytes.Add((ids[0] >> 16) & 0xff), type.Name + " shares its type byte");
+				var typeByte = Assert.Single(ids.Select(id => (id >> 16) & 0xff).Distinct());
+				Assert.True(typeBytes.Add(typeByte), type.Name + " shares its type byte");
 				Assert.Equal(Enumerable.Range(0, ids.Count), ids.Select(id => id & 0xffff).OrderBy(n => n));
 			}
 			Assert.Equal(7, typeBytes.Count);
